@@ -4,31 +4,28 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using KeysManagement.KMServiceReference;
 
 namespace KMServiceStub {
+    // The rows of one data contract, by their int ID.
     class Table<T> {
+        static readonly PropertyInfo idProperty = typeof(T).GetProperty("ID");
         readonly Dictionary<int, T> rows = new Dictionary<int, T>();
-        readonly Func<T, int> getId;
-        readonly Action<T, int> setId;
         int last;
-
-        public Table(Func<T, int> getId, Action<T, int> setId) {
-            this.getId = getId;
-            this.setId = setId;
-        }
 
         public IEnumerable<T> All { get { return rows.Values; } }
 
         public void Add(T row) {
-            setId(row, ++last);
+            idProperty.SetValue(row, ++last);
             rows[last] = row;
         }
 
         public void Edit(T row) {
-            Get(getId(row));
-            rows[getId(row)] = row;
+            int idRow = (int)idProperty.GetValue(row);
+            Get(idRow);
+            rows[idRow] = row;
         }
 
         public void Delete(int id, bool inUse) {
@@ -49,16 +46,16 @@ namespace KMServiceStub {
     [ServiceContract(Name = "IKMService", Namespace = "http://tempuri.org/")]
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class KMService {
-        readonly Table<User> users = new Table<User>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<Role> roles = new Table<Role>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<Building> buildings = new Table<Building>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<Floor> floors = new Table<Floor>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<Room> rooms = new Table<Room>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<Key> keys = new Table<Key>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<PSNRole> psnRoles = new Table<PSNRole>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<Person> persons = new Table<Person>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<PSNException> exceptions = new Table<PSNException>(r => r.ID, (r, id) => r.ID = id);
-        readonly Table<Borrow> borrows = new Table<Borrow>(r => r.ID, (r, id) => r.ID = id);
+        readonly Table<User> users = new Table<User>();
+        readonly Table<Role> roles = new Table<Role>();
+        readonly Table<Building> buildings = new Table<Building>();
+        readonly Table<Floor> floors = new Table<Floor>();
+        readonly Table<Room> rooms = new Table<Room>();
+        readonly Table<Key> keys = new Table<Key>();
+        readonly Table<PSNRole> psnRoles = new Table<PSNRole>();
+        readonly Table<Person> persons = new Table<Person>();
+        readonly Table<PSNException> exceptions = new Table<PSNException>();
+        readonly Table<Borrow> borrows = new Table<Borrow>();
         readonly List<KeyState> keyStates = new List<KeyState>();
         readonly Dictionary<string, int> logins = new Dictionary<string, int>();
 
